@@ -15,7 +15,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// stripper from removing this holder even though nothing in the project calls it.
     /// </summary>
     [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Each stub carries its own Preserve, because the class attribute alone does not stop
