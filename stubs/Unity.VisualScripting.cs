@@ -14,7 +14,7 @@ namespace Unity.VisualScripting
             this.methodInfo = methodInfo;
         }
 
-        public object Invoke(object target) => methodInfo.Invoke(target, new object[0]);
+        public object Invoke(object target, params object[] args) => methodInfo.Invoke(target, args);
 
         public object Invoke(object target, object arg0) => methodInfo.Invoke(target, new[] { arg0 });
     }
@@ -29,7 +29,7 @@ namespace Unity.VisualScripting
             this.methodInfo = methodInfo;
         }
 
-        public object Invoke(object target) => methodInfo.Invoke(target, new object[0]);
+        public object Invoke(object target, params object[] args) => methodInfo.Invoke(target, args);
 
         public object Invoke(object target, object arg0, object arg1) => methodInfo.Invoke(target, new[] { arg0, arg1 });
     }

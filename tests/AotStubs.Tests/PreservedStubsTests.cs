@@ -25,10 +25,10 @@ namespace Unity.VisualScripting.Generated.Aot.Tests
             member.CustomAttributes.Any(a => a.AttributeType.FullName == Preserve);
 
         [Theory]
-        [InlineData("op_Equality", 111, TwoOperandInvoker, 3)]
-        [InlineData("op_Inequality", 112, TwoOperandInvoker, 3)]
-        [InlineData("op_Implicit", 111, OneOperandInvoker, 2)]
-        public void EachStubKeepsItsOperatorAndInvoker(string op, int count, string invoker, int invokeArity)
+        [InlineData("op_Equality", 111, TwoOperandInvoker, "System.Object,System.Object,System.Object")]
+        [InlineData("op_Inequality", 112, TwoOperandInvoker, "System.Object,System.Object,System.Object")]
+        [InlineData("op_Implicit", 111, OneOperandInvoker, "System.Object,System.Object")]
+        public void EachStubKeepsItsOperatorAndInvoker(string op, int count, string invoker, string fixedForm)
         {
             var stubs = ReadHolder().Methods.Where(m => m.Name.EndsWith("_" + op)).ToList();
 
@@ -48,9 +48,9 @@ namespace Unity.VisualScripting.Generated.Aot.Tests
                     && n.Method.DeclaringType.FullName == invoker);
                 var invokeForms = named
                     .Where(n => n.Method.Name == "Invoke" && n.Method.DeclaringType.FullName == invoker)
-                    .Select(n => n.Method.Parameters.Count)
-                    .OrderBy(c => c);
-                Assert.Equal(new[] { 1, invokeArity }, invokeForms);
+                    .Select(n => string.Join(",", n.Method.Parameters.Select(p => p.ParameterType.FullName)))
+                    .OrderBy(f => f, System.StringComparer.Ordinal);
+                Assert.Equal(new[] { fixedForm, "System.Object,System.Object[]" }, invokeForms);
             });
         }
 
