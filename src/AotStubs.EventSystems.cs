@@ -34,21 +34,21 @@ namespace Unity.VisualScripting.Generated.Aot
             // The result is stored in a local only so the expression is a complete statement. The
             // point is that the inequality operator on Object appears in compiled code. The value,
             // true or false, is irrelevant.
-            var A = a != b;
+            var result = a != b;
             // The constructor argument is null because only the closed generic type
             // StaticFunctionInvoker<Object, Object, bool> has to be referenced. An ahead-of-time
             // compiler can only emit code for generic instantiations it finds in the source. If a
             // graph needs this two-argument, bool-returning shape and it is never written out
             // anywhere, that graph has no compiled code to run.
-            var B = new StaticFunctionInvoker<Object, Object, bool>(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
             // Each Invoke overload is referenced separately, so the overload taking a target plus
             // two arguments is spelled out with both operands. The target is default(object)
             // because the operator being stood in for is static.
-            B.Invoke(default(object), a, b);
+            invoker.Invoke(default(object), a, b);
             // This references the Invoke overload that takes only a target. Removing it would keep
             // the two-argument form but drop this instantiation, and the two are separate methods
             // to the compiler.
-            B.Invoke(default(object));
+            invoker.Invoke(default(object));
         }
 
         /// <summary>
@@ -63,17 +63,17 @@ namespace Unity.VisualScripting.Generated.Aot
             // The explicit bool cast is the way C# source reaches UnityEngine.Object's implicit
             // conversion to bool. That conversion is the engine's test for whether an object is
             // still alive. The variable a is default, so the operand here is a null reference.
-            var A = (bool)a;
+            var result = (bool)a;
             // Truthiness takes a single operand, so this invoker has one argument type and a bool
             // result: two type arguments rather than three. Copying a stub from an equality method
             // would reference the wrong generic shape.
-            var B = new StaticFunctionInvoker<Object, bool>(null);
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
             // This is the one-argument overload. It matches the single operand of the bool
             // conversion.
-            B.Invoke(default(object), a);
+            invoker.Invoke(default(object), a);
             // This references the target-only overload for the one-operand invoker, mirroring the
             // pair of calls in the comparison stubs.
-            B.Invoke(default(object));
+            invoker.Invoke(default(object));
         }
 
         [Preserve]
@@ -85,12 +85,12 @@ namespace Unity.VisualScripting.Generated.Aot
             // Writing a == b with both sides typed as Object binds to the engine's overloaded
             // equality operator, not reference equality on object. That overloaded operator is the
             // method this stub keeps.
-            var A = a == b;
+            var result = a == b;
             // This is the same three-type-argument invoker as in the inequality stub, because
             // equality and inequality share the shape of two Object operands and a bool result.
-            var B = new StaticFunctionInvoker<Object, Object, bool>(null);
-            B.Invoke(default(object), a, b);
-            B.Invoke(default(object));
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(default(object), a, b);
+            invoker.Invoke(default(object));
         }
 
         [Preserve]
@@ -100,10 +100,10 @@ namespace Unity.VisualScripting.Generated.Aot
             // that one difference exact matters, since the != operator is a separate method and
             // would be lost if only == were referenced.
             Object a = default(Object), b = default(Object);
-            var A = a != b;
-            var B = new StaticFunctionInvoker<Object, Object, bool>(null);
-            B.Invoke(default(object), a, b);
-            B.Invoke(default(object));
+            var result = a != b;
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(default(object), a, b);
+            invoker.Invoke(default(object));
         }
 
         /// <summary>
@@ -114,60 +114,60 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UIElements_PanelEventHandler_op_Implicit()
         {
             Object a = default(Object);
-            var A = (bool)a;
-            var B = new StaticFunctionInvoker<Object, bool>(null);
-            B.Invoke(default(object), a);
-            B.Invoke(default(object));
+            var result = (bool)a;
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(default(object), a);
+            invoker.Invoke(default(object));
         }
 
         [Preserve]
         public static void UnityEngine_UIElements_PanelEventHandler_op_Equality()
         {
             Object a = default(Object), b = default(Object);
-            var A = a == b;
-            var B = new StaticFunctionInvoker<Object, Object, bool>(null);
-            B.Invoke(default(object), a, b);
-            B.Invoke(default(object));
+            var result = a == b;
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(default(object), a, b);
+            invoker.Invoke(default(object));
         }
 
         [Preserve]
         public static void UnityEngine_UIElements_PanelEventHandler_op_Inequality()
         {
             Object a = default(Object), b = default(Object);
-            var A = a != b;
-            var B = new StaticFunctionInvoker<Object, Object, bool>(null);
-            B.Invoke(default(object), a, b);
-            B.Invoke(default(object));
+            var result = a != b;
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(default(object), a, b);
+            invoker.Invoke(default(object));
         }
 
         [Preserve]
         public static void UnityEngine_UIElements_PanelRaycaster_op_Implicit()
         {
             Object a = default(Object);
-            var A = (bool)a;
-            var B = new StaticFunctionInvoker<Object, bool>(null);
-            B.Invoke(default(object), a);
-            B.Invoke(default(object));
+            var result = (bool)a;
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(default(object), a);
+            invoker.Invoke(default(object));
         }
 
         [Preserve]
         public static void UnityEngine_UIElements_PanelRaycaster_op_Equality()
         {
             Object a = default(Object), b = default(Object);
-            var A = a == b;
-            var B = new StaticFunctionInvoker<Object, Object, bool>(null);
-            B.Invoke(default(object), a, b);
-            B.Invoke(default(object));
+            var result = a == b;
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(default(object), a, b);
+            invoker.Invoke(default(object));
         }
 
         [Preserve]
         public static void UnityEngine_UIElements_PanelRaycaster_op_Inequality()
         {
             Object a = default(Object), b = default(Object);
-            var A = a != b;
-            var B = new StaticFunctionInvoker<Object, Object, bool>(null);
-            B.Invoke(default(object), a, b);
-            B.Invoke(default(object));
+            var result = a != b;
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(default(object), a, b);
+            invoker.Invoke(default(object));
         }
 
         /// <summary>
@@ -178,300 +178,300 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_EventSystems_EventSystem_op_Implicit()
         {
             Object a = default(Object);
-            var A = (bool)a;
-            var B = new StaticFunctionInvoker<Object, bool>(null);
-            B.Invoke(default(object), a);
-            B.Invoke(default(object));
+            var result = (bool)a;
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(default(object), a);
+            invoker.Invoke(default(object));
         }
 
         [Preserve]
         public static void UnityEngine_EventSystems_EventSystem_op_Equality()
         {
             Object a = default(Object), b = default(Object);
-            var A = a == b;
-            var B = new StaticFunctionInvoker<Object, Object, bool>(null);
-            B.Invoke(default(object), a, b);
-            B.Invoke(default(object));
+            var result = a == b;
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(default(object), a, b);
+            invoker.Invoke(default(object));
         }
 
         [Preserve]
         public static void UnityEngine_EventSystems_EventSystem_op_Inequality()
         {
             Object a = default(Object), b = default(Object);
-            var A = a != b;
-            var B = new StaticFunctionInvoker<Object, Object, bool>(null);
-            B.Invoke(default(object), a, b);
-            B.Invoke(default(object));
+            var result = a != b;
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(default(object), a, b);
+            invoker.Invoke(default(object));
         }
 
         [Preserve]
         public static void UnityEngine_EventSystems_EventTrigger_op_Implicit()
         {
             Object a = default(Object);
-            var A = (bool)a;
-            var B = new StaticFunctionInvoker<Object, bool>(null);
-            B.Invoke(default(object), a);
-            B.Invoke(default(object));
+            var result = (bool)a;
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(default(object), a);
+            invoker.Invoke(default(object));
         }
 
         [Preserve]
         public static void UnityEngine_EventSystems_EventTrigger_op_Equality()
         {
             Object a = default(Object), b = default(Object);
-            var A = a == b;
-            var B = new StaticFunctionInvoker<Object, Object, bool>(null);
-            B.Invoke(default(object), a, b);
-            B.Invoke(default(object));
+            var result = a == b;
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(default(object), a, b);
+            invoker.Invoke(default(object));
         }
 
         [Preserve]
         public static void UnityEngine_EventSystems_EventTrigger_op_Inequality()
         {
             Object a = default(Object), b = default(Object);
-            var A = a != b;
-            var B = new StaticFunctionInvoker<Object, Object, bool>(null);
-            B.Invoke(default(object), a, b);
-            B.Invoke(default(object));
+            var result = a != b;
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(default(object), a, b);
+            invoker.Invoke(default(object));
         }
 
         [Preserve]
         public static void UnityEngine_EventSystems_BaseInput_op_Implicit()
         {
             Object a = default(Object);
-            var A = (bool)a;
-            var B = new StaticFunctionInvoker<Object, bool>(null);
-            B.Invoke(default(object), a);
-            B.Invoke(default(object));
+            var result = (bool)a;
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(default(object), a);
+            invoker.Invoke(default(object));
         }
 
         [Preserve]
         public static void UnityEngine_EventSystems_BaseInput_op_Equality()
         {
             Object a = default(Object), b = default(Object);
-            var A = a == b;
-            var B = new StaticFunctionInvoker<Object, Object, bool>(null);
-            B.Invoke(default(object), a, b);
-            B.Invoke(default(object));
+            var result = a == b;
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(default(object), a, b);
+            invoker.Invoke(default(object));
         }
 
         [Preserve]
         public static void UnityEngine_EventSystems_BaseInput_op_Inequality()
         {
             Object a = default(Object), b = default(Object);
-            var A = a != b;
-            var B = new StaticFunctionInvoker<Object, Object, bool>(null);
-            B.Invoke(default(object), a, b);
-            B.Invoke(default(object));
+            var result = a != b;
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(default(object), a, b);
+            invoker.Invoke(default(object));
         }
 
         [Preserve]
         public static void UnityEngine_EventSystems_BaseInputModule_op_Implicit()
         {
             Object a = default(Object);
-            var A = (bool)a;
-            var B = new StaticFunctionInvoker<Object, bool>(null);
-            B.Invoke(default(object), a);
-            B.Invoke(default(object));
+            var result = (bool)a;
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(default(object), a);
+            invoker.Invoke(default(object));
         }
 
         [Preserve]
         public static void UnityEngine_EventSystems_BaseInputModule_op_Equality()
         {
             Object a = default(Object), b = default(Object);
-            var A = a == b;
-            var B = new StaticFunctionInvoker<Object, Object, bool>(null);
-            B.Invoke(default(object), a, b);
-            B.Invoke(default(object));
+            var result = a == b;
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(default(object), a, b);
+            invoker.Invoke(default(object));
         }
 
         [Preserve]
         public static void UnityEngine_EventSystems_BaseInputModule_op_Inequality()
         {
             Object a = default(Object), b = default(Object);
-            var A = a != b;
-            var B = new StaticFunctionInvoker<Object, Object, bool>(null);
-            B.Invoke(default(object), a, b);
-            B.Invoke(default(object));
+            var result = a != b;
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(default(object), a, b);
+            invoker.Invoke(default(object));
         }
 
         [Preserve]
         public static void UnityEngine_EventSystems_PointerInputModule_op_Implicit()
         {
             Object a = default(Object);
-            var A = (bool)a;
-            var B = new StaticFunctionInvoker<Object, bool>(null);
-            B.Invoke(default(object), a);
-            B.Invoke(default(object));
+            var result = (bool)a;
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(default(object), a);
+            invoker.Invoke(default(object));
         }
 
         [Preserve]
         public static void UnityEngine_EventSystems_PointerInputModule_op_Equality()
         {
             Object a = default(Object), b = default(Object);
-            var A = a == b;
-            var B = new StaticFunctionInvoker<Object, Object, bool>(null);
-            B.Invoke(default(object), a, b);
-            B.Invoke(default(object));
+            var result = a == b;
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(default(object), a, b);
+            invoker.Invoke(default(object));
         }
 
         [Preserve]
         public static void UnityEngine_EventSystems_PointerInputModule_op_Inequality()
         {
             Object a = default(Object), b = default(Object);
-            var A = a != b;
-            var B = new StaticFunctionInvoker<Object, Object, bool>(null);
-            B.Invoke(default(object), a, b);
-            B.Invoke(default(object));
+            var result = a != b;
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(default(object), a, b);
+            invoker.Invoke(default(object));
         }
 
         [Preserve]
         public static void UnityEngine_EventSystems_StandaloneInputModule_op_Implicit()
         {
             Object a = default(Object);
-            var A = (bool)a;
-            var B = new StaticFunctionInvoker<Object, bool>(null);
-            B.Invoke(default(object), a);
-            B.Invoke(default(object));
+            var result = (bool)a;
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(default(object), a);
+            invoker.Invoke(default(object));
         }
 
         [Preserve]
         public static void UnityEngine_EventSystems_StandaloneInputModule_op_Equality()
         {
             Object a = default(Object), b = default(Object);
-            var A = a == b;
-            var B = new StaticFunctionInvoker<Object, Object, bool>(null);
-            B.Invoke(default(object), a, b);
-            B.Invoke(default(object));
+            var result = a == b;
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(default(object), a, b);
+            invoker.Invoke(default(object));
         }
 
         [Preserve]
         public static void UnityEngine_EventSystems_StandaloneInputModule_op_Inequality()
         {
             Object a = default(Object), b = default(Object);
-            var A = a != b;
-            var B = new StaticFunctionInvoker<Object, Object, bool>(null);
-            B.Invoke(default(object), a, b);
-            B.Invoke(default(object));
+            var result = a != b;
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(default(object), a, b);
+            invoker.Invoke(default(object));
         }
 
         [Preserve]
         public static void UnityEngine_EventSystems_BaseRaycaster_op_Implicit()
         {
             Object a = default(Object);
-            var A = (bool)a;
-            var B = new StaticFunctionInvoker<Object, bool>(null);
-            B.Invoke(default(object), a);
-            B.Invoke(default(object));
+            var result = (bool)a;
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(default(object), a);
+            invoker.Invoke(default(object));
         }
 
         [Preserve]
         public static void UnityEngine_EventSystems_BaseRaycaster_op_Equality()
         {
             Object a = default(Object), b = default(Object);
-            var A = a == b;
-            var B = new StaticFunctionInvoker<Object, Object, bool>(null);
-            B.Invoke(default(object), a, b);
-            B.Invoke(default(object));
+            var result = a == b;
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(default(object), a, b);
+            invoker.Invoke(default(object));
         }
 
         [Preserve]
         public static void UnityEngine_EventSystems_BaseRaycaster_op_Inequality()
         {
             Object a = default(Object), b = default(Object);
-            var A = a != b;
-            var B = new StaticFunctionInvoker<Object, Object, bool>(null);
-            B.Invoke(default(object), a, b);
-            B.Invoke(default(object));
+            var result = a != b;
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(default(object), a, b);
+            invoker.Invoke(default(object));
         }
 
         [Preserve]
         public static void UnityEngine_EventSystems_Physics2DRaycaster_op_Implicit()
         {
             Object a = default(Object);
-            var A = (bool)a;
-            var B = new StaticFunctionInvoker<Object, bool>(null);
-            B.Invoke(default(object), a);
-            B.Invoke(default(object));
+            var result = (bool)a;
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(default(object), a);
+            invoker.Invoke(default(object));
         }
 
         [Preserve]
         public static void UnityEngine_EventSystems_Physics2DRaycaster_op_Equality()
         {
             Object a = default(Object), b = default(Object);
-            var A = a == b;
-            var B = new StaticFunctionInvoker<Object, Object, bool>(null);
-            B.Invoke(default(object), a, b);
-            B.Invoke(default(object));
+            var result = a == b;
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(default(object), a, b);
+            invoker.Invoke(default(object));
         }
 
         [Preserve]
         public static void UnityEngine_EventSystems_Physics2DRaycaster_op_Inequality()
         {
             Object a = default(Object), b = default(Object);
-            var A = a != b;
-            var B = new StaticFunctionInvoker<Object, Object, bool>(null);
-            B.Invoke(default(object), a, b);
-            B.Invoke(default(object));
+            var result = a != b;
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(default(object), a, b);
+            invoker.Invoke(default(object));
         }
 
         [Preserve]
         public static void UnityEngine_EventSystems_PhysicsRaycaster_op_Implicit()
         {
             Object a = default(Object);
-            var A = (bool)a;
-            var B = new StaticFunctionInvoker<Object, bool>(null);
-            B.Invoke(default(object), a);
-            B.Invoke(default(object));
+            var result = (bool)a;
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(default(object), a);
+            invoker.Invoke(default(object));
         }
 
         [Preserve]
         public static void UnityEngine_EventSystems_PhysicsRaycaster_op_Equality()
         {
             Object a = default(Object), b = default(Object);
-            var A = a == b;
-            var B = new StaticFunctionInvoker<Object, Object, bool>(null);
-            B.Invoke(default(object), a, b);
-            B.Invoke(default(object));
+            var result = a == b;
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(default(object), a, b);
+            invoker.Invoke(default(object));
         }
 
         [Preserve]
         public static void UnityEngine_EventSystems_PhysicsRaycaster_op_Inequality()
         {
             Object a = default(Object), b = default(Object);
-            var A = a != b;
-            var B = new StaticFunctionInvoker<Object, Object, bool>(null);
-            B.Invoke(default(object), a, b);
-            B.Invoke(default(object));
+            var result = a != b;
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(default(object), a, b);
+            invoker.Invoke(default(object));
         }
 
         [Preserve]
         public static void UnityEngine_EventSystems_UIBehaviour_op_Implicit()
         {
             Object a = default(Object);
-            var A = (bool)a;
-            var B = new StaticFunctionInvoker<Object, bool>(null);
-            B.Invoke(default(object), a);
-            B.Invoke(default(object));
+            var result = (bool)a;
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(default(object), a);
+            invoker.Invoke(default(object));
         }
 
         [Preserve]
         public static void UnityEngine_EventSystems_UIBehaviour_op_Equality()
         {
             Object a = default(Object), b = default(Object);
-            var A = a == b;
-            var B = new StaticFunctionInvoker<Object, Object, bool>(null);
-            B.Invoke(default(object), a, b);
-            B.Invoke(default(object));
+            var result = a == b;
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(default(object), a, b);
+            invoker.Invoke(default(object));
         }
 
         [Preserve]
         public static void UnityEngine_EventSystems_UIBehaviour_op_Inequality()
         {
             Object a = default(Object), b = default(Object);
-            var A = a != b;
-            var B = new StaticFunctionInvoker<Object, Object, bool>(null);
-            B.Invoke(default(object), a, b);
-            B.Invoke(default(object));
+            var result = a != b;
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(default(object), a, b);
+            invoker.Invoke(default(object));
         }
 
         /// <summary>
@@ -483,60 +483,60 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Unity_VisualScripting_ScriptGraphAsset_op_Implicit()
         {
             Object a = default(Object);
-            var A = (bool)a;
-            var B = new StaticFunctionInvoker<Object, bool>(null);
-            B.Invoke(default(object), a);
-            B.Invoke(default(object));
+            var result = (bool)a;
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(default(object), a);
+            invoker.Invoke(default(object));
         }
 
         [Preserve]
         public static void Unity_VisualScripting_ScriptGraphAsset_op_Equality()
         {
             Object a = default(Object), b = default(Object);
-            var A = a == b;
-            var B = new StaticFunctionInvoker<Object, Object, bool>(null);
-            B.Invoke(default(object), a, b);
-            B.Invoke(default(object));
+            var result = a == b;
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(default(object), a, b);
+            invoker.Invoke(default(object));
         }
 
         [Preserve]
         public static void Unity_VisualScripting_ScriptGraphAsset_op_Inequality()
         {
             Object a = default(Object), b = default(Object);
-            var A = a != b;
-            var B = new StaticFunctionInvoker<Object, Object, bool>(null);
-            B.Invoke(default(object), a, b);
-            B.Invoke(default(object));
+            var result = a != b;
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(default(object), a, b);
+            invoker.Invoke(default(object));
         }
 
         [Preserve]
         public static void Unity_VisualScripting_ScriptMachine_op_Implicit()
         {
             Object a = default(Object);
-            var A = (bool)a;
-            var B = new StaticFunctionInvoker<Object, bool>(null);
-            B.Invoke(default(object), a);
-            B.Invoke(default(object));
+            var result = (bool)a;
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(default(object), a);
+            invoker.Invoke(default(object));
         }
 
         [Preserve]
         public static void Unity_VisualScripting_ScriptMachine_op_Equality()
         {
             Object a = default(Object), b = default(Object);
-            var A = a == b;
-            var B = new StaticFunctionInvoker<Object, Object, bool>(null);
-            B.Invoke(default(object), a, b);
-            B.Invoke(default(object));
+            var result = a == b;
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(default(object), a, b);
+            invoker.Invoke(default(object));
         }
 
         [Preserve]
         public static void Unity_VisualScripting_ScriptMachine_op_Inequality()
         {
             Object a = default(Object), b = default(Object);
-            var A = a != b;
-            var B = new StaticFunctionInvoker<Object, Object, bool>(null);
-            B.Invoke(default(object), a, b);
-            B.Invoke(default(object));
+            var result = a != b;
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(default(object), a, b);
+            invoker.Invoke(default(object));
         }
 
         /// <summary>
@@ -548,90 +548,90 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Timeline_ActivationTrack_op_Implicit()
         {
             Object a = default(Object);
-            var A = (bool)a;
-            var B = new StaticFunctionInvoker<Object, bool>(null);
-            B.Invoke(default(object), a);
-            B.Invoke(default(object));
+            var result = (bool)a;
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(default(object), a);
+            invoker.Invoke(default(object));
         }
 
         [Preserve]
         public static void UnityEngine_Timeline_ActivationTrack_op_Equality()
         {
             Object a = default(Object), b = default(Object);
-            var A = a == b;
-            var B = new StaticFunctionInvoker<Object, Object, bool>(null);
-            B.Invoke(default(object), a, b);
-            B.Invoke(default(object));
+            var result = a == b;
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(default(object), a, b);
+            invoker.Invoke(default(object));
         }
 
         [Preserve]
         public static void UnityEngine_Timeline_ActivationTrack_op_Inequality()
         {
             Object a = default(Object), b = default(Object);
-            var A = a != b;
-            var B = new StaticFunctionInvoker<Object, Object, bool>(null);
-            B.Invoke(default(object), a, b);
-            B.Invoke(default(object));
+            var result = a != b;
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(default(object), a, b);
+            invoker.Invoke(default(object));
         }
 
         [Preserve]
         public static void UnityEngine_Timeline_AnimationPlayableAsset_op_Implicit()
         {
             Object a = default(Object);
-            var A = (bool)a;
-            var B = new StaticFunctionInvoker<Object, bool>(null);
-            B.Invoke(default(object), a);
-            B.Invoke(default(object));
+            var result = (bool)a;
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(default(object), a);
+            invoker.Invoke(default(object));
         }
 
         [Preserve]
         public static void UnityEngine_Timeline_AnimationPlayableAsset_op_Equality()
         {
             Object a = default(Object), b = default(Object);
-            var A = a == b;
-            var B = new StaticFunctionInvoker<Object, Object, bool>(null);
-            B.Invoke(default(object), a, b);
-            B.Invoke(default(object));
+            var result = a == b;
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(default(object), a, b);
+            invoker.Invoke(default(object));
         }
 
         [Preserve]
         public static void UnityEngine_Timeline_AnimationPlayableAsset_op_Inequality()
         {
             Object a = default(Object), b = default(Object);
-            var A = a != b;
-            var B = new StaticFunctionInvoker<Object, Object, bool>(null);
-            B.Invoke(default(object), a, b);
-            B.Invoke(default(object));
+            var result = a != b;
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(default(object), a, b);
+            invoker.Invoke(default(object));
         }
 
         [Preserve]
         public static void UnityEngine_Timeline_AnimationTrack_op_Implicit()
         {
             Object a = default(Object);
-            var A = (bool)a;
-            var B = new StaticFunctionInvoker<Object, bool>(null);
-            B.Invoke(default(object), a);
-            B.Invoke(default(object));
+            var result = (bool)a;
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(default(object), a);
+            invoker.Invoke(default(object));
         }
 
         [Preserve]
         public static void UnityEngine_Timeline_AnimationTrack_op_Equality()
         {
             Object a = default(Object), b = default(Object);
-            var A = a == b;
-            var B = new StaticFunctionInvoker<Object, Object, bool>(null);
-            B.Invoke(default(object), a, b);
-            B.Invoke(default(object));
+            var result = a == b;
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(default(object), a, b);
+            invoker.Invoke(default(object));
         }
 
         [Preserve]
         public static void UnityEngine_Timeline_AnimationTrack_op_Inequality()
         {
             Object a = default(Object), b = default(Object);
-            var A = a != b;
-            var B = new StaticFunctionInvoker<Object, Object, bool>(null);
-            B.Invoke(default(object), a, b);
-            B.Invoke(default(object));
+            var result = a != b;
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(default(object), a, b);
+            invoker.Invoke(default(object));
         }
 
         /// <summary>
@@ -643,10 +643,10 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Timeline_TimelineAsset_op_Implicit()
         {
             Object a = default(Object);
-            var A = (bool)a;
-            var B = new StaticFunctionInvoker<Object, bool>(null);
-            B.Invoke(default(object), a);
-            B.Invoke(default(object));
+            var result = (bool)a;
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(default(object), a);
+            invoker.Invoke(default(object));
         }
     }
 }
