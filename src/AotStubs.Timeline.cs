@@ -21,7 +21,6 @@ namespace Unity.VisualScripting.Generated.Aot
             // declared there, which TimelineAsset inherits. The result is discarded. With two
             // default (null) operands, Unity's operator reports them equal.
             _ = a == b;
-#pragma warning disable 168
             // Writing out the closed generic type StaticFunctionInvoker<Object, Object, bool>
             // makes an ahead-of-time compiler emit native code for that exact instantiation. A
             // type first built through reflection at runtime would have no such code. The
@@ -47,7 +46,6 @@ namespace Unity.VisualScripting.Generated.Aot
             // != is declared separately from == on UnityEngine.Object and needs its own reference.
             // With two null operands it yields false.
             _ = a != b;
-#pragma warning disable 168
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             invoker0.Invoke(null, a, b);
             invoker0.Invoke(null);
@@ -63,7 +61,6 @@ namespace Unity.VisualScripting.Generated.Aot
             // The bool cast uses UnityEngine.Object's implicit bool operator, which is false for
             // null or destroyed objects. With a left at default it yields false.
             _ = (bool)a;
-#pragma warning disable 168
             // One operand plus the bool result is a different instantiation from the two-operand
             // invoker used for == and !=, so each shape needs its own reference.
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
@@ -81,7 +78,6 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             _ = a == b;
-#pragma warning disable 168
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             invoker0.Invoke(null, a, b);
             invoker0.Invoke(null);
@@ -96,7 +92,6 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             _ = a != b;
-#pragma warning disable 168
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             invoker0.Invoke(null, a, b);
             invoker0.Invoke(null);
@@ -110,7 +105,6 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             _ = (bool)a;
-#pragma warning disable 168
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             invoker0.Invoke(null, a);
             invoker0.Invoke(null);
@@ -125,7 +119,6 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             _ = a == b;
-#pragma warning disable 168
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             invoker0.Invoke(null, a, b);
             invoker0.Invoke(null);
@@ -140,7 +133,6 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             _ = a != b;
-#pragma warning disable 168
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             invoker0.Invoke(null, a, b);
             invoker0.Invoke(null);
@@ -154,7 +146,6 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             _ = (bool)a;
-#pragma warning disable 168
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             invoker0.Invoke(null, a);
             invoker0.Invoke(null);
@@ -169,7 +160,6 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             _ = a == b;
-#pragma warning disable 168
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             invoker0.Invoke(null, a, b);
             invoker0.Invoke(null);
@@ -184,7 +174,6 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             _ = a != b;
-#pragma warning disable 168
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             invoker0.Invoke(null, a, b);
             invoker0.Invoke(null);
@@ -198,7 +187,6 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             _ = (bool)a;
-#pragma warning disable 168
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             invoker0.Invoke(null, a);
             invoker0.Invoke(null);
@@ -213,7 +201,6 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             _ = a == b;
-#pragma warning disable 168
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             invoker0.Invoke(null, a, b);
             invoker0.Invoke(null);
@@ -228,7 +215,6 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             _ = a != b;
-#pragma warning disable 168
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             invoker0.Invoke(null, a, b);
             invoker0.Invoke(null);
@@ -242,7 +228,6 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             _ = (bool)a;
-#pragma warning disable 168
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             invoker0.Invoke(null, a);
             invoker0.Invoke(null);
@@ -257,7 +242,6 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             _ = a == b;
-#pragma warning disable 168
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             invoker0.Invoke(null, a, b);
             invoker0.Invoke(null);
@@ -272,7 +256,6 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             _ = a != b;
-#pragma warning disable 168
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             invoker0.Invoke(null, a, b);
             invoker0.Invoke(null);
@@ -287,7 +270,6 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             _ = (bool)a;
-#pragma warning disable 168
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             invoker0.Invoke(null, a);
             invoker0.Invoke(null);
@@ -302,7 +284,6 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             _ = a == b;
-#pragma warning disable 168
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             invoker0.Invoke(null, a, b);
             invoker0.Invoke(null);
@@ -317,7 +298,6 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             _ = a != b;
-#pragma warning disable 168
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             invoker0.Invoke(null, a, b);
             invoker0.Invoke(null);
@@ -331,7 +311,6 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             _ = (bool)a;
-#pragma warning disable 168
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             invoker0.Invoke(null, a);
             invoker0.Invoke(null);
@@ -346,7 +325,6 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             _ = a == b;
-#pragma warning disable 168
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             invoker0.Invoke(null, a, b);
             invoker0.Invoke(null);
@@ -361,7 +339,6 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             _ = a != b;
-#pragma warning disable 168
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             invoker0.Invoke(null, a, b);
             invoker0.Invoke(null);
@@ -375,7 +352,6 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             _ = (bool)a;
-#pragma warning disable 168
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             invoker0.Invoke(null, a);
             invoker0.Invoke(null);
@@ -390,7 +366,6 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             _ = a == b;
-#pragma warning disable 168
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             invoker0.Invoke(null, a, b);
             invoker0.Invoke(null);
@@ -405,7 +380,6 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             _ = a != b;
-#pragma warning disable 168
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             invoker0.Invoke(null, a, b);
             invoker0.Invoke(null);
@@ -419,7 +393,6 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             _ = (bool)a;
-#pragma warning disable 168
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             invoker0.Invoke(null, a);
             invoker0.Invoke(null);
@@ -434,7 +407,6 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             _ = a == b;
-#pragma warning disable 168
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             invoker0.Invoke(null, a, b);
             invoker0.Invoke(null);
@@ -449,7 +421,6 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             _ = a != b;
-#pragma warning disable 168
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             invoker0.Invoke(null, a, b);
             invoker0.Invoke(null);
@@ -463,7 +434,6 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             _ = (bool)a;
-#pragma warning disable 168
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             invoker0.Invoke(null, a);
             invoker0.Invoke(null);
@@ -478,7 +448,6 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             _ = a == b;
-#pragma warning disable 168
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             invoker0.Invoke(null, a, b);
             invoker0.Invoke(null);
@@ -493,7 +462,6 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             _ = a != b;
-#pragma warning disable 168
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             invoker0.Invoke(null, a, b);
             invoker0.Invoke(null);
@@ -507,7 +475,6 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             _ = (bool)a;
-#pragma warning disable 168
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             invoker0.Invoke(null, a);
             invoker0.Invoke(null);
@@ -522,7 +489,6 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             _ = a == b;
-#pragma warning disable 168
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             invoker0.Invoke(null, a, b);
             invoker0.Invoke(null);
@@ -537,7 +503,6 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             _ = a != b;
-#pragma warning disable 168
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             invoker0.Invoke(null, a, b);
             invoker0.Invoke(null);
@@ -551,7 +516,6 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             _ = (bool)a;
-#pragma warning disable 168
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             invoker0.Invoke(null, a);
             invoker0.Invoke(null);
@@ -566,7 +530,6 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             _ = a == b;
-#pragma warning disable 168
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             invoker0.Invoke(null, a, b);
             invoker0.Invoke(null);
@@ -581,7 +544,6 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             _ = a != b;
-#pragma warning disable 168
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             invoker0.Invoke(null, a, b);
             invoker0.Invoke(null);
@@ -595,7 +557,6 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             _ = (bool)a;
-#pragma warning disable 168
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             invoker0.Invoke(null, a);
             invoker0.Invoke(null);
@@ -610,7 +571,6 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             _ = a == b;
-#pragma warning disable 168
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             invoker0.Invoke(null, a, b);
             invoker0.Invoke(null);
@@ -625,7 +585,6 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             _ = a != b;
-#pragma warning disable 168
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             invoker0.Invoke(null, a, b);
             invoker0.Invoke(null);
@@ -640,7 +599,6 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             _ = (bool)a;
-#pragma warning disable 168
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             invoker0.Invoke(null, a);
             invoker0.Invoke(null);
@@ -655,7 +613,6 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             _ = a == b;
-#pragma warning disable 168
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             invoker0.Invoke(null, a, b);
             invoker0.Invoke(null);
@@ -670,7 +627,6 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             _ = a != b;
-#pragma warning disable 168
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             invoker0.Invoke(null, a, b);
             invoker0.Invoke(null);
@@ -684,7 +640,6 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             _ = (bool)a;
-#pragma warning disable 168
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             invoker0.Invoke(null, a);
             invoker0.Invoke(null);
@@ -699,7 +654,6 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             _ = a == b;
-#pragma warning disable 168
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             invoker0.Invoke(null, a, b);
             invoker0.Invoke(null);
@@ -714,7 +668,6 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             _ = a != b;
-#pragma warning disable 168
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             invoker0.Invoke(null, a, b);
             invoker0.Invoke(null);
@@ -728,7 +681,6 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             _ = (bool)a;
-#pragma warning disable 168
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             invoker0.Invoke(null, a);
             invoker0.Invoke(null);
@@ -743,7 +695,6 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             _ = a == b;
-#pragma warning disable 168
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             invoker0.Invoke(null, a, b);
             invoker0.Invoke(null);
@@ -758,7 +709,6 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             _ = a != b;
-#pragma warning disable 168
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             invoker0.Invoke(null, a, b);
             invoker0.Invoke(null);
@@ -772,7 +722,6 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             _ = (bool)a;
-#pragma warning disable 168
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             invoker0.Invoke(null, a);
             invoker0.Invoke(null);
@@ -787,7 +736,6 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             _ = a == b;
-#pragma warning disable 168
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             invoker0.Invoke(null, a, b);
             invoker0.Invoke(null);
@@ -802,7 +750,6 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             _ = a != b;
-#pragma warning disable 168
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             invoker0.Invoke(null, a, b);
             invoker0.Invoke(null);
@@ -816,7 +763,6 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             _ = (bool)a;
-#pragma warning disable 168
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             invoker0.Invoke(null, a);
             invoker0.Invoke(null);
@@ -831,7 +777,6 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             _ = a == b;
-#pragma warning disable 168
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             invoker0.Invoke(null, a, b);
             invoker0.Invoke(null);
@@ -846,7 +791,6 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             _ = a != b;
-#pragma warning disable 168
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
             invoker0.Invoke(null, a, b);
             invoker0.Invoke(null);
@@ -861,7 +805,6 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default;
             _ = (bool)a;
-#pragma warning disable 168
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
             invoker0.Invoke(null, a);
             invoker0.Invoke(null);
