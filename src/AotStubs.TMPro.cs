@@ -64,9 +64,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void TMPro_TMP_FontAsset_op_Implicit()
 		{
 			UnityEngine.Object target = null;
-			// The cast is written out so that the conversion operator is actually called rather
-			// than left out of the compiled body; exists is discarded.
-			bool exists = (bool) target;
+			// Assigning to bool calls the conversion operator, so it stands in the compiled body;
+			// exists is discarded.
+			bool exists = target;
 			// One input and a bool result make this a different generic instantiation from the
 			// two-operand one used by the comparison stubs, so it has to be referenced on its own.
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(ReflectionMethodInfo));
@@ -104,7 +104,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void TMPro_TMP_InputField_op_Implicit()
 		{
 			UnityEngine.Object target = null;
-			bool exists = (bool) target;
+			bool exists = target;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(ReflectionMethodInfo));
 			invoker.Invoke(null, target);
 			invoker.Invoke(null);
@@ -133,7 +133,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void TMPro_TMP_InputValidator_op_Implicit()
 		{
 			UnityEngine.Object target = null;
-			bool exists = (bool) target;
+			bool exists = target;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(ReflectionMethodInfo));
 			invoker.Invoke(null, target);
 			invoker.Invoke(null);
@@ -167,7 +167,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void TMPro_TMP_PackageResourceImporterWindow_op_Implicit()
 		{
 			UnityEngine.Object target = null;
-			bool exists = (bool) target;
+			bool exists = target;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(ReflectionMethodInfo));
 			invoker.Invoke(null, target);
 			invoker.Invoke(null);
@@ -196,7 +196,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void TMPro_TMP_ScrollbarEventHandler_op_Implicit()
 		{
 			UnityEngine.Object target = null;
-			bool exists = (bool) target;
+			bool exists = target;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(ReflectionMethodInfo));
 			invoker.Invoke(null, target);
 			invoker.Invoke(null);
@@ -225,7 +225,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void TMPro_TMP_SelectionCaret_op_Implicit()
 		{
 			UnityEngine.Object target = null;
-			bool exists = (bool) target;
+			bool exists = target;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(ReflectionMethodInfo));
 			invoker.Invoke(null, target);
 			invoker.Invoke(null);
@@ -254,7 +254,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void TMPro_TMP_Settings_op_Implicit()
 		{
 			UnityEngine.Object target = null;
-			bool exists = (bool) target;
+			bool exists = target;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(ReflectionMethodInfo));
 			invoker.Invoke(null, target);
 			invoker.Invoke(null);
@@ -283,7 +283,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void TMPro_TMP_SpriteAnimator_op_Implicit()
 		{
 			UnityEngine.Object target = null;
-			bool exists = (bool) target;
+			bool exists = target;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(ReflectionMethodInfo));
 			invoker.Invoke(null, target);
 			invoker.Invoke(null);
@@ -312,7 +312,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void TMPro_TMP_SpriteAsset_op_Implicit()
 		{
 			UnityEngine.Object target = null;
-			bool exists = (bool) target;
+			bool exists = target;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(ReflectionMethodInfo));
 			invoker.Invoke(null, target);
 			invoker.Invoke(null);
@@ -341,7 +341,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void TMPro_TMP_StyleSheet_op_Implicit()
 		{
 			UnityEngine.Object target = null;
-			bool exists = (bool) target;
+			bool exists = target;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(ReflectionMethodInfo));
 			invoker.Invoke(null, target);
 			invoker.Invoke(null);
@@ -370,7 +370,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void TMPro_TMP_SubMesh_op_Implicit()
 		{
 			UnityEngine.Object target = null;
-			bool exists = (bool) target;
+			bool exists = target;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(ReflectionMethodInfo));
 			invoker.Invoke(null, target);
 			invoker.Invoke(null);
@@ -399,7 +399,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void TMPro_TMP_SubMeshUI_op_Implicit()
 		{
 			UnityEngine.Object target = null;
-			bool exists = (bool) target;
+			bool exists = target;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(ReflectionMethodInfo));
 			invoker.Invoke(null, target);
 			invoker.Invoke(null);
@@ -433,7 +433,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void TMPro_TMP_Text_op_Implicit()
 		{
 			UnityEngine.Object target = null;
-			bool exists = (bool) target;
+			bool exists = target;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(ReflectionMethodInfo));
 			invoker.Invoke(null, target);
 			invoker.Invoke(null);
@@ -467,7 +467,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void Unity_VisualScripting_StateGraphAsset_op_Implicit()
 		{
 			UnityEngine.Object target = null;
-			bool exists = (bool) target;
+			bool exists = target;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(ReflectionMethodInfo));
 			invoker.Invoke(null, target);
 			invoker.Invoke(null);
@@ -503,9 +503,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void Unity_VisualScripting_StateMachine_op_Implicit()
 		{
 			UnityEngine.Object target = null;
-			bool exists = (bool) target;
+			bool exists = target;
 			// Same single-operand instantiation as every other implicit stub. Changing its generic
-			// arguments here without changing the cast above would leave the two out of step.
+			// arguments here without changing the conversion above would leave the two out of step.
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(ReflectionMethodInfo));
 			invoker.Invoke(null, target);
 			invoker.Invoke(null);
